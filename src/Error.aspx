@@ -1,0 +1,2 @@
+<%@ Page %>
+The payment could not be completed.

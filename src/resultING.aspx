@@ -1,0 +1,1 @@
+<%@ Page CodeFile="resultING.aspx.cs" Inherits="PaymentGateway_ResultING" %>
