@@ -16,7 +16,7 @@ public partial class PaymentGateway_ResultING : FT.BasePageUI
             // logged and does nothing more.
             if (Request.QueryString.Count > 0)
             {
-                string result = FT.iNetNet.CommonMethods.ProcessBankResponse("ResultING.aspx", "INGHOLD", Request.QueryString, Convert.ToString(Request.UrlReferrer));
+                FT.iNetNet.CommonMethods.ProcessBankResponse("ResultING.aspx", "INGHOLD", Request.QueryString, Convert.ToString(Request.UrlReferrer));
             }
         }
         catch (Exception ee)
